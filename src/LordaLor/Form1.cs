@@ -25,6 +25,7 @@ namespace LordaLor
         public Form1()
         {
             InitializeComponent();
+            set.LogedIn = false;
 
             Init();
         }
@@ -83,9 +84,9 @@ namespace LordaLor
 
             DWL(filedate);
 
-            string fileName = set.BackupTo+"\\"+ set.SubFix; // Path to the archive on disk
+            string fileName = set.BackupTo + Path.DirectorySeparatorChar + set.SubFix; // Path to the archive on disk
 
-            if(set.BackupTo.EndsWith("\\"))
+            if(set.BackupTo.EndsWith(Path.DirectorySeparatorChar.ToString()))
             {
                 fileName = set.BackupTo + set.SubFix; // Path to the archive on disk
             }
@@ -108,9 +109,9 @@ namespace LordaLor
                     foreach (string file in files)
                     {
                         DWL(file);
-                        DWL(file.Split('\\').Last());
+                        DWL(Path.GetFileName(file));
                         DWL("");
-                        ArchiveTarget.CreateEntryFromFile(file, file.Split('\\').Last());
+                        ArchiveTarget.CreateEntryFromFile(file, Path.GetFileName(file));
                     }
                 }
             }
@@ -156,7 +157,7 @@ namespace LordaLor
                 return;
             }
 
-            string ftppath = set.ftppath + "\\" + path.Split('\\').Last();
+            string ftppath = set.ftppath + "\\" + Path.GetFileName(path);
 
             //https://msdn.microsoft.com/library/ms229715.aspx
             FtpWebRequest request = (FtpWebRequest)WebRequest.Create(ftppath);
