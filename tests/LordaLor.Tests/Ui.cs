@@ -14,6 +14,17 @@ namespace LordaLor.Tests
     // Drives Form1 as a user does: types into its fields, clicks its buttons, answers the dialogs they open.
     static class Ui
     {
+        // Mono reads applicationSettings from the entry assembly's config, and the test host has no entry
+        // assembly: this one becomes it, so that its own App.config points ftppath at the test's server.
+        static Ui()
+        {
+            AppDomain.CurrentDomain.ExecuteAssembly(typeof(Ui).Assembly.Location);
+        }
+
+        static void Main()
+        {
+        }
+
         internal static Properties.Settings Set
         {
             get { return Properties.Settings.Default; }
