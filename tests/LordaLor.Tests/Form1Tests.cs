@@ -18,11 +18,7 @@ namespace LordaLor.Tests
 
             using (Form1 form = Ui.Start())
             {
-                Assert.Equal("/cam", Ui.Get<TextBox>(form, "tbCymeRaExe").Text);
-                Assert.Equal("/servo", Ui.Get<TextBox>(form, "tbServoConfig").Text);
-                Assert.Equal("/bldc", Ui.Get<TextBox>(form, "tbBLConfig").Text);
-                Assert.Equal("/backup", Ui.Get<TextBox>(form, "tbBackupTo").Text);
-                Assert.Equal("Cell7", Ui.Get<TextBox>(form, "tbSubFix").Text);
+                Assert.Equal(new[] { "/cam", "/servo", "/bldc", "/backup", "Cell7" }, Ui.Fields(form));
             }
         }
 
@@ -55,11 +51,7 @@ namespace LordaLor.Tests
             Ui.Set.Reload();
             using (Form1 form = Ui.Start())
             {
-                Assert.Equal("/c", Ui.Get<TextBox>(form, "tbCymeRaExe").Text);
-                Assert.Equal("/s", Ui.Get<TextBox>(form, "tbServoConfig").Text);
-                Assert.Equal("/b", Ui.Get<TextBox>(form, "tbBLConfig").Text);
-                Assert.Equal("/to", Ui.Get<TextBox>(form, "tbBackupTo").Text);
-                Assert.Equal("Line2", Ui.Get<TextBox>(form, "tbSubFix").Text);
+                Assert.Equal(new[] { "/c", "/s", "/b", "/to", "Line2" }, Ui.Fields(form));
             }
         }
     }

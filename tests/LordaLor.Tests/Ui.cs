@@ -42,10 +42,17 @@ namespace LordaLor.Tests
             return (T)root.Controls.Find(name, true).Single();
         }
 
-        // CymeRaExe, ServoConf, BLConfig, BackupTo, Name, as a user types them.
+        // CymeRaExe, ServoConf, BLConfig, BackupTo, Name
+        static readonly string[] boxes = { "tbCymeRaExe", "tbServoConfig", "tbBLConfig", "tbBackupTo", "tbSubFix" };
+
+        internal static string[] Fields(Form1 form)
+        {
+            return boxes.Select(b => Get<TextBox>(form, b).Text).ToArray();
+        }
+
+        // Types the values into the fields, in the order above, as a user does.
         internal static void Type(Form1 form, params string[] values)
         {
-            string[] boxes = { "tbCymeRaExe", "tbServoConfig", "tbBLConfig", "tbBackupTo", "tbSubFix" };
             for (int i = 0; i < values.Length; i++)
             {
                 Get<TextBox>(form, boxes[i]).Text = values[i];
