@@ -5,7 +5,7 @@ namespace LordaLor.Tests
 {
     public class LoginTests
     {
-        static void Start(bool autoLogin)
+        static void SaveAutoLogin(bool autoLogin)
         {
             Ui.Set.AutoLogin = autoLogin;
             Ui.Set.Save();
@@ -21,7 +21,7 @@ namespace LordaLor.Tests
         [Fact]
         public void RightPasswordLogsInAndLogoutUndoesIt()
         {
-            Start(false);
+            SaveAutoLogin(false);
             using (Form1 form = Ui.Start())
             {
                 Button login = Ui.Get<Button>(form, "bLogin");
@@ -36,7 +36,7 @@ namespace LordaLor.Tests
         [Fact]
         public void WrongPasswordAndCancelStayLoggedOut()
         {
-            Start(false);
+            SaveAutoLogin(false);
             using (Form1 form = Ui.Start())
             {
                 Button login = Ui.Get<Button>(form, "bLogin");
@@ -53,14 +53,14 @@ namespace LordaLor.Tests
         [Fact]
         public void AutoLoginDecidesHowTheNextStartBegins()
         {
-            Start(true);
+            SaveAutoLogin(true);
             using (Form1 form = Ui.Start())
             {
                 AssertLoggedIn(form, true);
                 form.Close();
             }
 
-            Start(false);
+            SaveAutoLogin(false);
             using (Form1 form = Ui.Start())
             {
                 AssertLoggedIn(form, false);
