@@ -123,15 +123,15 @@ namespace LordaLor
         {
             List<string> files = new List<string>();
 
-            foreach (string f in efiles)
-            {
-                files.AddRange(Directory.GetFiles(set.CymeRaExe, f));
-            }
-            files.AddRange(Directory.GetFiles(set.ServoConfig, sfile));
-            files.AddRange(Directory.GetFiles(set.BLConfig, bfile));
-
             try
             {
+                foreach (string f in efiles)
+                {
+                    files.AddRange(Directory.GetFiles(set.CymeRaExe, f));
+                }
+                files.AddRange(Directory.GetFiles(set.ServoConfig, sfile));
+                files.AddRange(Directory.GetFiles(set.BLConfig, bfile));
+
                 lastfile = Compress(files);
                 DWL("압축 성공");
                 Popup("압축 성공\n" + lastfile);
@@ -159,30 +159,38 @@ namespace LordaLor
 
             string ftppath = set.ftppath + "\\" + Path.GetFileName(path);
 
-            //https://msdn.microsoft.com/library/ms229715.aspx
-            FtpWebRequest request = (FtpWebRequest)WebRequest.Create(ftppath);
-            request.KeepAlive = false;
-            request.UseBinary = true;
-            request.Method = WebRequestMethods.Ftp.UploadFile;
-            request.Credentials = new NetworkCredential(set.ftpuser, set.ftppass);
-
-            //https://msdn.microsoft.com/ko-kr/library/a822h6xf(v=vs.110).aspx
-            byte[] fileContents = File.ReadAllBytes(path);
-            request.ContentLength = fileContents.Length;
-
-            using (Stream requestStream = request.GetRequestStream())
+            try
             {
-                requestStream.Write(fileContents, 0, fileContents.Length);
-                requestStream.Flush();
+                //https://msdn.microsoft.com/library/ms229715.aspx
+                FtpWebRequest request = (FtpWebRequest)WebRequest.Create(ftppath);
+                request.KeepAlive = false;
+                request.UseBinary = true;
+                request.Method = WebRequestMethods.Ftp.UploadFile;
+                request.Credentials = new NetworkCredential(set.ftpuser, set.ftppass);
+
+                //https://msdn.microsoft.com/ko-kr/library/a822h6xf(v=vs.110).aspx
+                byte[] fileContents = File.ReadAllBytes(path);
+                request.ContentLength = fileContents.Length;
+
+                using (Stream requestStream = request.GetRequestStream())
+                {
+                    requestStream.Write(fileContents, 0, fileContents.Length);
+                    requestStream.Flush();
+                }
+                FtpWebResponse response = (FtpWebResponse)request.GetResponse();
+                Console.WriteLine("Upload: {0}", response.StatusDescription);
+
+                if (response.StatusCode == FtpStatusCode.CommandOK
+                    || response.StatusCode == FtpStatusCode.FileActionOK
+                    || response.StatusCode == FtpStatusCode.ClosingData)
+                {
+                    Popup("업로드 성공");
+                }
             }
-            FtpWebResponse response = (FtpWebResponse)request.GetResponse();
-            Console.WriteLine("Upload: {0}", response.StatusDescription);
-
-            if (response.StatusCode == FtpStatusCode.CommandOK
-                || response.StatusCode == FtpStatusCode.FileActionOK
-                || response.StatusCode == FtpStatusCode.ClosingData)
+            catch
             {
-                Popup("업로드 성공");
+                DWL("업로드 실패!!!");
+                Popup("업로드 실패!!!");
             }
         }
 

@@ -61,6 +61,8 @@ namespace LordaLor.Tests
             {
                 Ui.Type(form, cam, cam, cam, Path.Combine(root, "missing"), "T");
                 Assert.Equal(new[] { "압축 실패!!!" }, Ui.Run(Ui.Get<Button>(form, "bBackup").PerformClick));
+                Ui.Type(form, cam, Path.Combine(root, "missing"), cam, root);
+                Assert.Equal(new[] { "압축 실패!!!" }, Ui.Run(Ui.Get<Button>(form, "bBackup").PerformClick));
                 Assert.Equal(new[] { cam }, Directory.GetFileSystemEntries(root));
 
                 Button restore = Ui.Get<Button>(form, "bRestore");

@@ -33,7 +33,7 @@ namespace LordaLor.Tests
         }
 
         [Fact]
-        public void UploadSendsTheChosenFileToTheServer()
+        public void UploadSendsTheChosenFileToTheServerAndReportsAFailure()
         {
             string root = Ui.NewFolder();
             string served = Directory.CreateDirectory(Path.Combine(root, "FTPUpload")).FullName;
@@ -43,12 +43,14 @@ namespace LordaLor.Tests
             File.WriteAllBytes(file, bytes);
             Ui.Set.AutoLogin = false;
 
-            using (Process server = StartServer(root, new Uri(Ui.Set.ftppath).Port))
             using (Form1 form = Ui.Start())
             {
+                Ui.Run(Ui.Get<Button>(form, "bLogin").PerformClick, Ui.Password(Ui.Set.userpass));
+                Assert.Equal(new[] { "업로드 실패!!!" }, Ui.Run(() => Ui.Key(form, Keys.F3), Ui.Open(file)));
+
+                Process server = StartServer(root, new Uri(Ui.Set.ftppath).Port);
                 try
                 {
-                    Ui.Run(Ui.Get<Button>(form, "bLogin").PerformClick, Ui.Password(Ui.Set.userpass));
                     Assert.Equal(new[] { "업로드 성공" }, Ui.Run(() => Ui.Key(form, Keys.F3), Ui.Open(file)));
                     Assert.Equal(bytes, File.ReadAllBytes(Path.Combine(served, Path.GetFileName(file))));
                 }
