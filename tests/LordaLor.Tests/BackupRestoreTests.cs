@@ -59,10 +59,12 @@ namespace LordaLor.Tests
 
             using (Form1 form = Ui.Start())
             {
-                Ui.Type(form, cam, cam, cam, Path.Combine(root, "missing"), "T");
-                Assert.Equal(new[] { "압축 실패!!!" }, Ui.Run(Ui.Get<Button>(form, "bBackup").PerformClick));
-                Ui.Type(form, cam, Path.Combine(root, "missing"), cam, root);
-                Assert.Equal(new[] { "압축 실패!!!" }, Ui.Run(Ui.Get<Button>(form, "bBackup").PerformClick));
+                Button backup = Ui.Get<Button>(form, "bBackup");
+                string missing = Path.Combine(root, "missing");
+                Ui.Type(form, cam, cam, cam, missing, "T");
+                Assert.Equal(new[] { "압축 실패!!!" }, Ui.Run(backup.PerformClick));
+                Ui.Type(form, cam, missing, cam, root);
+                Assert.Equal(new[] { "압축 실패!!!" }, Ui.Run(backup.PerformClick));
                 Assert.Equal(new[] { cam }, Directory.GetFileSystemEntries(root));
 
                 Button restore = Ui.Get<Button>(form, "bRestore");

@@ -48,15 +48,17 @@ namespace LordaLor.Tests
                 Ui.Run(Ui.Get<Button>(form, "bLogin").PerformClick, Ui.Password(Ui.Set.userpass));
                 Assert.Equal(new[] { "업로드 실패!!!" }, Ui.Run(() => Ui.Key(form, Keys.F3), Ui.Open(file)));
 
-                Process server = StartServer(root, new Uri(Ui.Set.ftppath).Port);
-                try
+                using (Process server = StartServer(root, new Uri(Ui.Set.ftppath).Port))
                 {
-                    Assert.Equal(new[] { "업로드 성공" }, Ui.Run(() => Ui.Key(form, Keys.F3), Ui.Open(file)));
-                    Assert.Equal(bytes, File.ReadAllBytes(Path.Combine(served, Path.GetFileName(file))));
-                }
-                finally
-                {
-                    server.Kill();
+                    try
+                    {
+                        Assert.Equal(new[] { "업로드 성공" }, Ui.Run(() => Ui.Key(form, Keys.F3), Ui.Open(file)));
+                        Assert.Equal(bytes, File.ReadAllBytes(Path.Combine(served, Path.GetFileName(file))));
+                    }
+                    finally
+                    {
+                        server.Kill();
+                    }
                 }
             }
         }
