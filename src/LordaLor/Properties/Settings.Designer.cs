@@ -7,7 +7,7 @@ namespace LordaLor.Properties
     [GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "14.0.0.0")]
     internal sealed class Settings : ApplicationSettingsBase
     {
-        private static Settings defaultInstance = (Settings) SettingsBase.Synchronized((SettingsBase) new Settings());
+        private static Settings defaultInstance = (Settings) SettingsBase.Synchronized(new Settings());
 
         public Settings()
         {
@@ -17,7 +17,6 @@ namespace LordaLor.Properties
         {
             get
             {
-                Settings defaultInstance = Settings.defaultInstance;
                 return defaultInstance;
             }
         }
@@ -27,14 +26,14 @@ namespace LordaLor.Properties
         [DefaultSettingValue("C:\\ProgramData\\CymeRa\\CymeRaExe")]
         public string CymeRaExe
         {
-          get
-          {
-            return (string) this[nameof(CymeRaExe)];
-          }
+            get
+            {
+                return (string)this[nameof(CymeRaExe)];
+            }
 
             set
             {
-                this[nameof(CymeRaExe)] = (object)value;
+                this[nameof(CymeRaExe)] = value;
             }
         }
 
@@ -50,7 +49,7 @@ namespace LordaLor.Properties
 
             set
             {
-                this[nameof(ServoConfig)] = (object)value;
+                this[nameof(ServoConfig)] = value;
             }
         }
 
@@ -66,7 +65,7 @@ namespace LordaLor.Properties
 
             set
             {
-                this[nameof(BLConfig)] = (object)value;
+                this[nameof(BLConfig)] = value;
             }
         }
 
@@ -82,7 +81,7 @@ namespace LordaLor.Properties
 
             set
             {
-                this[nameof(BackupTo)] = (object)value;
+                this[nameof(BackupTo)] = value;
             }
         }
 
@@ -98,7 +97,7 @@ namespace LordaLor.Properties
 
             set
             {
-                this[nameof(SubFix)] = (object)value;
+                this[nameof(SubFix)] = value;
             }
         }
         [ApplicationScopedSetting]
@@ -155,7 +154,7 @@ namespace LordaLor.Properties
 
             set
             {
-                this[nameof(LogedIn)] = (object)value;
+                this[nameof(LogedIn)] = value;
             }
         }
 
@@ -171,7 +170,7 @@ namespace LordaLor.Properties
 
             set
             {
-                this[nameof(AutoLogin)] = (object)value;
+                this[nameof(AutoLogin)] = value;
             }
         }
     }
